@@ -13,9 +13,9 @@ namespace work_VJnet {
         public BookDataSet() 
             : base() {
             this.InitClass();
-            System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
-            this.Tables.CollectionChanged += schemaChangedHandler1;
-            this.Relations.CollectionChanged += schemaChangedHandler1;
+            System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            this.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
             return ;
         }
         protected BookDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) 
@@ -23,26 +23,26 @@ namespace work_VJnet {
             // A serialized stream either carries the schema as an XML string or it does not. If it
             // does, the tables are rebuilt from that schema. If it does not, the built-in schema
             // from InitClass is used.
-            System.String strSchema3 = ((System.String)(info.GetValue("XmlSchema", typeof(System.String))));
-            if (strSchema3 != null) {
-                System.Data.DataSet ds1 = new System.Data.DataSet();
+            System.String strSchema = ((System.String)(info.GetValue("XmlSchema", typeof(System.String))));
+            if (strSchema != null) {
+                System.Data.DataSet ds = new System.Data.DataSet();
                 // The schema is read into a scratch data set first. The set-level properties and
                 // the table can then be copied from it before any data is merged in.
-                ds1.ReadXmlSchema(((System.Xml.XmlReader)(new System.Xml.XmlTextReader(((System.IO.TextReader)(new System.IO.StringReader(strSchema3)))))));
-                if (ds1.Tables["book"] != null) {
+                ds.ReadXmlSchema(((System.Xml.XmlReader)(new System.Xml.XmlTextReader(((System.IO.TextReader)(new System.IO.StringReader(strSchema)))))));
+                if (ds.Tables["book"] != null) {
                     // The bookDataTable(DataTable) constructor copies only table-level settings
                     // and creates no columns. The columns arrive with the Merge below.
-                    this.Tables.Add(new bookDataTable(ds1.Tables["book"]));
+                    this.Tables.Add(new bookDataTable(ds.Tables["book"]));
                 }
-                this.DataSetName = ds1.DataSetName;
-                this.Prefix = ds1.Prefix;
-                this.Namespace = ds1.Namespace;
-                this.Locale = ds1.Locale;
-                this.CaseSensitive = ds1.CaseSensitive;
-                this.EnforceConstraints = ds1.EnforceConstraints;
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
                 // preserveChanges is false, and MissingSchemaAction.Add adds the columns of the
                 // scratch "book" table to the typed table that was just created empty.
-                this.Merge(ds1, false, ((System.Data.MissingSchemaAction)(System.Data.MissingSchemaAction.Add)));
+                this.Merge(ds, false, ((System.Data.MissingSchemaAction)(System.Data.MissingSchemaAction.Add)));
                 // Must run after Merge. Before it, the columns do not exist yet and every column
                 // field would be bound to null.
                 this.InitVars();
@@ -55,9 +55,9 @@ namespace work_VJnet {
             this.GetSerializationData(info, context);
             // Attached last so that building the tables above does not trigger SchemaChanged while
             // the set is only half built.
-            System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
-            this.Tables.CollectionChanged += schemaChangedHandler1;
-            this.Relations.CollectionChanged += schemaChangedHandler1;
+            System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            this.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
             return ;
         }
         [System.ComponentModel.Browsable(false)]
@@ -93,30 +93,30 @@ namespace work_VJnet {
             // Reset drops the current tables, including the one built by InitClass. Without it,
             // adding a second "book" table would fail on the duplicate name.
             this.Reset();
-            System.Data.DataSet ds1 = new System.Data.DataSet();
+            System.Data.DataSet ds = new System.Data.DataSet();
             // ReadXml brings in both the schema and the data from the reader. The typed table is
             // then built from that result, just as in the deserializing constructor.
-            ds1.ReadXml(reader);
-            if (ds1.Tables["book"] != null) {
-                this.Tables.Add(new bookDataTable(ds1.Tables["book"]));
+            ds.ReadXml(reader);
+            if (ds.Tables["book"] != null) {
+                this.Tables.Add(new bookDataTable(ds.Tables["book"]));
             }
-            this.DataSetName = ds1.DataSetName;
-            this.Prefix = ds1.Prefix;
-            this.Namespace = ds1.Namespace;
-            this.Locale = ds1.Locale;
-            this.CaseSensitive = ds1.CaseSensitive;
-            this.EnforceConstraints = ds1.EnforceConstraints;
-            this.Merge(ds1, false, ((System.Data.MissingSchemaAction)(System.Data.MissingSchemaAction.Add)));
+            this.DataSetName = ds.DataSetName;
+            this.Prefix = ds.Prefix;
+            this.Namespace = ds.Namespace;
+            this.Locale = ds.Locale;
+            this.CaseSensitive = ds.CaseSensitive;
+            this.EnforceConstraints = ds.EnforceConstraints;
+            this.Merge(ds, false, ((System.Data.MissingSchemaAction)(System.Data.MissingSchemaAction.Add)));
             // Re-binds tablebook and the column fields to the table that was just added.
             this.InitVars();
         }
         protected override System.Xml.Schema.XmlSchema GetSchemaSerializable() {
-            System.IO.MemoryStream stream1 = new System.IO.MemoryStream();
-            this.WriteXmlSchema(new System.Xml.XmlTextWriter(stream1, ((System.Text.Encoding)(null))));
+            System.IO.MemoryStream stream = new System.IO.MemoryStream();
+            this.WriteXmlSchema(new System.Xml.XmlTextWriter(stream, ((System.Text.Encoding)(null))));
             // The writer has left the stream positioned at its end. Rewinding to 0 is needed,
             // otherwise XmlSchema.Read would see an empty input.
-            stream1.Position = 0;
-            return System.Xml.Schema.XmlSchema.Read(new System.Xml.XmlTextReader(stream1), null);
+            stream.Position = 0;
+            return System.Xml.Schema.XmlSchema.Read(new System.Xml.XmlTextReader(stream), null);
         }
         internal void InitVars() {
             // The lookup is by name, so the result is null when no "book" table is present.
@@ -394,13 +394,13 @@ namespace work_VJnet {
             /// the row is added.
             /// </summary>
             public virtual bookRow AddbookRow(System.String address1, System.String address2, System.String alternativePhone, System.DateTime birth, System.String birth_d, System.String birth_m, System.String birth_y, System.String city, System.String civil_status, System.String country, System.String email, System.String father_name, System.String fax, System.String first_name, System.String function, System.String homephone, System.String mobilephone, System.String name, System.String originalfirst_name, System.String Photo, System.String _post_office_box, System.String sex, System.String web, System.String workphone) {
-                bookRow rowbookRow1 = ((bookRow)(this.NewRow()));
+                bookRow rowbookRow = ((bookRow)(this.NewRow()));
                 // The values are positional and must follow the column order in InitClass exactly.
                 // The eighth slot is bookid, and null there lets AutoIncrement fill in the next
                 // id. Reordering the columns in InitClass without updating this array puts values
                 // in the wrong fields, or throws when a value cannot be converted, such as birth
                 // into DateTime.
-                rowbookRow1.ItemArray = new System.Object[] {
+                rowbookRow.ItemArray = new System.Object[] {
                         address1,
                         address2,
                         alternativePhone,
@@ -428,8 +428,8 @@ namespace work_VJnet {
                         workphone};
                 // The Add call can throw ConstraintException if the generated bookid collides with
                 // an id already loaded, for example one read from a file.
-                this.Rows.Add(rowbookRow1);
-                return rowbookRow1;
+                this.Rows.Add(rowbookRow);
+                return rowbookRow;
             }
             /// <summary>
             /// Rows.Find needs the primary key declared in InitClass. It returns null when no row
@@ -616,8 +616,8 @@ namespace work_VJnet {
                         // pattern repeats in every nullable getter below.
                         return ((System.String)(this[this.tablebook.address1Column]));
                     }
-                    catch (System.InvalidCastException e1) {
-                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e1);
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
@@ -631,8 +631,8 @@ namespace work_VJnet {
                     try {
                         return ((System.String)(this[this.tablebook.address2Column]));
                     }
-                    catch (System.InvalidCastException e2) {
-                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e2);
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
@@ -644,8 +644,8 @@ namespace work_VJnet {
                     try {
                         return ((System.String)(this[this.tablebook.alternativePhoneColumn]));
                     }
-                    catch (System.InvalidCastException e3) {
-                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e3);
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
@@ -659,8 +659,8 @@ namespace work_VJnet {
                         // represented as DBNull. Check IsbirthNull before reading this property.
                         return ((System.DateTime)(this[this.tablebook.birthColumn]));
                     }
-                    catch (System.InvalidCastException e4) {
-                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e4);
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
@@ -672,8 +672,8 @@ namespace work_VJnet {
                     try {
                         return ((System.String)(this[this.tablebook.birth_dColumn]));
                     }
-                    catch (System.InvalidCastException e5) {
-                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e5);
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
@@ -685,8 +685,8 @@ namespace work_VJnet {
                     try {
                         return ((System.String)(this[this.tablebook.birth_mColumn]));
                     }
-                    catch (System.InvalidCastException e6) {
-                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e6);
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
@@ -698,8 +698,8 @@ namespace work_VJnet {
                     try {
                         return ((System.String)(this[this.tablebook.birth_yColumn]));
                     }
-                    catch (System.InvalidCastException e7) {
-                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e7);
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
@@ -723,8 +723,8 @@ namespace work_VJnet {
                     try {
                         return ((System.String)(this[this.tablebook.cityColumn]));
                     }
-                    catch (System.InvalidCastException e8) {
-                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e8);
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
@@ -736,8 +736,8 @@ namespace work_VJnet {
                     try {
                         return ((System.String)(this[this.tablebook.civil_statusColumn]));
                     }
-                    catch (System.InvalidCastException e9) {
-                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e9);
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
@@ -749,8 +749,8 @@ namespace work_VJnet {
                     try {
                         return ((System.String)(this[this.tablebook.countryColumn]));
                     }
-                    catch (System.InvalidCastException e10) {
-                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e10);
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
@@ -762,8 +762,8 @@ namespace work_VJnet {
                     try {
                         return ((System.String)(this[this.tablebook.emailColumn]));
                     }
-                    catch (System.InvalidCastException e11) {
-                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e11);
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
@@ -775,8 +775,8 @@ namespace work_VJnet {
                     try {
                         return ((System.String)(this[this.tablebook.father_nameColumn]));
                     }
-                    catch (System.InvalidCastException e12) {
-                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e12);
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
@@ -788,8 +788,8 @@ namespace work_VJnet {
                     try {
                         return ((System.String)(this[this.tablebook.faxColumn]));
                     }
-                    catch (System.InvalidCastException e13) {
-                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e13);
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
@@ -801,8 +801,8 @@ namespace work_VJnet {
                     try {
                         return ((System.String)(this[this.tablebook.first_nameColumn]));
                     }
-                    catch (System.InvalidCastException e14) {
-                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e14);
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
@@ -814,8 +814,8 @@ namespace work_VJnet {
                     try {
                         return ((System.String)(this[this.tablebook.functionColumn]));
                     }
-                    catch (System.InvalidCastException e15) {
-                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e15);
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
@@ -827,8 +827,8 @@ namespace work_VJnet {
                     try {
                         return ((System.String)(this[this.tablebook.homephoneColumn]));
                     }
-                    catch (System.InvalidCastException e16) {
-                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e16);
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
@@ -840,8 +840,8 @@ namespace work_VJnet {
                     try {
                         return ((System.String)(this[this.tablebook.mobilephoneColumn]));
                     }
-                    catch (System.InvalidCastException e17) {
-                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e17);
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
@@ -853,8 +853,8 @@ namespace work_VJnet {
                     try {
                         return ((System.String)(this[this.tablebook.nameColumn]));
                     }
-                    catch (System.InvalidCastException e18) {
-                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e18);
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
@@ -866,8 +866,8 @@ namespace work_VJnet {
                     try {
                         return ((System.String)(this[this.tablebook.originalfirst_nameColumn]));
                     }
-                    catch (System.InvalidCastException e19) {
-                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e19);
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
@@ -879,8 +879,8 @@ namespace work_VJnet {
                     try {
                         return ((System.String)(this[this.tablebook.PhotoColumn]));
                     }
-                    catch (System.InvalidCastException e20) {
-                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e20);
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
@@ -892,8 +892,8 @@ namespace work_VJnet {
                     try {
                         return ((System.String)(this[this.tablebook._post_office_boxColumn]));
                     }
-                    catch (System.InvalidCastException e21) {
-                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e21);
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
@@ -905,8 +905,8 @@ namespace work_VJnet {
                     try {
                         return ((System.String)(this[this.tablebook.sexColumn]));
                     }
-                    catch (System.InvalidCastException e22) {
-                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e22);
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
@@ -918,8 +918,8 @@ namespace work_VJnet {
                     try {
                         return ((System.String)(this[this.tablebook.webColumn]));
                     }
-                    catch (System.InvalidCastException e23) {
-                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e23);
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
@@ -931,8 +931,8 @@ namespace work_VJnet {
                     try {
                         return ((System.String)(this[this.tablebook.workphoneColumn]));
                     }
-                    catch (System.InvalidCastException e24) {
-                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e24);
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
