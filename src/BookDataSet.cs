@@ -16,7 +16,6 @@ namespace work_VJnet {
             System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
             this.Tables.CollectionChanged += schemaChangedHandler;
             this.Relations.CollectionChanged += schemaChangedHandler;
-            return ;
         }
         protected BookDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) 
             : base() {
@@ -28,7 +27,7 @@ namespace work_VJnet {
                 System.Data.DataSet ds = new System.Data.DataSet();
                 // The schema is read into a scratch data set first. The set-level properties and
                 // the table can then be copied from it before any data is merged in.
-                ds.ReadXmlSchema(((System.Xml.XmlReader)(new System.Xml.XmlTextReader(((System.IO.TextReader)(new System.IO.StringReader(strSchema)))))));
+                ds.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader(strSchema)));
                 if (ds.Tables["book"] != null) {
                     // The bookDataTable(DataTable) constructor copies only table-level settings
                     // and creates no columns. The columns arrive with the Merge below.
@@ -42,7 +41,7 @@ namespace work_VJnet {
                 this.EnforceConstraints = ds.EnforceConstraints;
                 // preserveChanges is false, and MissingSchemaAction.Add adds the columns of the
                 // scratch "book" table to the typed table that was just created empty.
-                this.Merge(ds, false, ((System.Data.MissingSchemaAction)(System.Data.MissingSchemaAction.Add)));
+                this.Merge(ds, false, System.Data.MissingSchemaAction.Add);
                 // Must run after Merge. Before it, the columns do not exist yet and every column
                 // field would be bound to null.
                 this.InitVars();
@@ -58,7 +57,6 @@ namespace work_VJnet {
             System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
             this.Tables.CollectionChanged += schemaChangedHandler;
             this.Relations.CollectionChanged += schemaChangedHandler;
-            return ;
         }
         [System.ComponentModel.Browsable(false)]
         [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -106,13 +104,13 @@ namespace work_VJnet {
             this.Locale = ds.Locale;
             this.CaseSensitive = ds.CaseSensitive;
             this.EnforceConstraints = ds.EnforceConstraints;
-            this.Merge(ds, false, ((System.Data.MissingSchemaAction)(System.Data.MissingSchemaAction.Add)));
+            this.Merge(ds, false, System.Data.MissingSchemaAction.Add);
             // Re-binds tablebook and the column fields to the table that was just added.
             this.InitVars();
         }
         protected override System.Xml.Schema.XmlSchema GetSchemaSerializable() {
             System.IO.MemoryStream stream = new System.IO.MemoryStream();
-            this.WriteXmlSchema(new System.Xml.XmlTextWriter(stream, ((System.Text.Encoding)(null))));
+            this.WriteXmlSchema(new System.Xml.XmlTextWriter(stream, null));
             // The writer has left the stream positioned at its end. Rewinding to 0 is needed,
             // otherwise XmlSchema.Read would see an empty input.
             stream.Position = 0;
